@@ -1,0 +1,7 @@
+#!/bin/bash
+# Builds and starts Esm3Downloader under Mono with its stand-ins (see README).
+set -e
+cd "$(dirname "$0")/.."
+. stubs/host.sh
+dotnet build src -nologo -v q
+mono src/bin/Debug/net48/Esm3Downloader.exe

@@ -1,0 +1,6 @@
+#!/bin/bash
+# Builds everything, the MCI stand-in included, and runs the tests under Xvfb with the stand-ins (see README).
+set -e
+cd "$(dirname "$0")/.."
+. stubs/host.sh
+xvfb-run -a dotnet test tests -nologo

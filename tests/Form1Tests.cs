@@ -1,0 +1,155 @@
+using Microsoft.Win32;
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace synerix.Tests
+{
+	// Drives the real Form1 as Program starts it, in a Music folder of its own (Mono reads XDG_MUSIC_DIR).
+	public class Form1Tests : IDisposable
+	{
+		private readonly string music = Path.Combine(Path.GetTempPath(), "esm3-music-" + Guid.NewGuid().ToString("N"));
+
+		private readonly Form1 form;
+
+		public Form1Tests()
+		{
+			Directory.CreateDirectory(music);
+			Environment.SetEnvironmentVariable("XDG_MUSIC_DIR", music);
+			form = new Form1();
+		}
+
+		public void Dispose()
+		{
+			form.cmdStop.PerformClick();
+			form.Dispose();
+			Directory.Delete(music, true);
+		}
+
+		private void Start()
+		{
+			form.Show();
+			Pump(() => form.Visible, 200);
+			// Xvfb has no window manager to activate the window.
+			Raise(form, "OnActivated", EventArgs.Empty);
+		}
+
+		// Lets the form's message loop and timers run until done, or for ms.
+		internal static bool Pump(Func<bool> done, int ms)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(ms);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+				if (done())
+				{
+					return true;
+				}
+				Thread.Sleep(20);
+			}
+			return done();
+		}
+
+		internal static void Raise(Control control, string name, EventArgs e)
+		{
+			control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+		}
+
+		// A silent MPEG-1 layer III file at 32 kbps (104-byte frames) of about the given length.
+		internal static void WriteMp3(string path, int ms)
+		{
+			byte[] bytes = new byte[ms * 4];
+			for (int frame = 0; frame + 104 <= bytes.Length; frame += 104)
+			{
+				new byte[] { 0xFF, 0xFB, 0x10, 0xC4 }.CopyTo(bytes, frame);
+			}
+			File.WriteAllBytes(path, bytes);
+		}
+
+		[Fact]
+		public void StartListsTheMp3FilesOfTheMusicFolder()
+		{
+			WriteMp3(Path.Combine(music, "Artist - One.mp3"), 1000);
+			WriteMp3(Path.Combine(music, "Two.mp3"), 1000);
+			File.WriteAllText(Path.Combine(music, "notes.txt"), "");
+			Start();
+			Assert.Equal(377, form.Width);
+			Assert.Equal(new[] { "Artist - One", "Two" }, form.List2.Items.Cast<string>().OrderBy(name => name));
+		}
+
+		[Fact]
+		public void PlaysADownloadedSongAndPausesSeeksAndStopsAtTheEnd()
+		{
+			WriteMp3(Path.Combine(music, "Song.mp3"), 4000);
+			Start();
+			form.List2.SelectedIndex = 0;
+			Raise(form.List2, "OnClick", EventArgs.Empty);
+			Assert.Equal(4000, form.Track.Maximum);
+			Assert.True(Pump(() => form.ToolStripStatusLabel3.Text == "playing", 1000));
+			Assert.True(Pump(() => form.Track.Value > 0 && form.lblTime.Text == "00:00:01/00:00:04", 1500));
+			form.cmdPause.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel3.Text == "paused", 1000));
+			form.Track.Value = 2000;
+			Raise(form.Track, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+			Raise(form.Track, "OnScroll", EventArgs.Empty);
+			Assert.Equal("00:00:02/00:00:04", form.lblTime.Text);
+			form.cmdPlay.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel3.Text == "playing", 1000));
+			Assert.True(Pump(() => form.Track.Value == 0, 2500));
+			Assert.Equal("00:00:00/00:00:04", form.lblTime.Text);
+			Assert.True(Pump(() => form.ToolStripStatusLabel3.Text == "", 1000));
+		}
+
+		[Fact]
+		public void WidensAndNarrowsTheWindow()
+		{
+			Start();
+			form.command2.PerformClick();
+			Assert.Equal(742, form.Width);
+			Assert.Equal("<<<", form.command2.Text);
+			form.command2.PerformClick();
+			Assert.Equal(377, form.Width);
+			Assert.Equal(">>>", form.command2.Text);
+		}
+
+		[Fact]
+		public void HelpMenuOpensAboutAndHelpAgainOnceClosed()
+		{
+			Start();
+			form.ToolStripMenuItem4.PerformClick();
+			Form about = Application.OpenForms.OfType<Form2>().Single();
+			Assert.Contains(Application.ProductVersion, about.Controls.OfType<Label>().Single().Text);
+			about.Close();
+			form.ToolStripMenuItem4.PerformClick();
+			Assert.True(Application.OpenForms.OfType<Form2>().Single().Visible);
+			form.ToolStripMenuItem5.PerformClick();
+			Assert.True(Application.OpenForms.OfType<Form3>().Single().Visible);
+			foreach (Form help in Application.OpenForms.OfType<Form>().Where(open => open != form).ToList())
+			{
+				help.Close();
+			}
+		}
+
+		[Fact]
+		public void StartWithWindowsWritesAndDeletesTheRunValue()
+		{
+			Start();
+			RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
+			bool wasOn = form.StartWithWindowsStartToolStripMenuItem.Checked;
+			Assert.Equal(wasOn, run.GetValue("Esm3Downloader") != null);
+			form.StartWithWindowsStartToolStripMenuItem.PerformClick();
+			Assert.Equal(!wasOn, run.GetValue("Esm3Downloader") != null);
+			using (Form1 again = new Form1())
+			{
+				again.Show();
+				Assert.Equal(!wasOn, again.StartWithWindowsStartToolStripMenuItem.Checked);
+			}
+			form.StartWithWindowsStartToolStripMenuItem.PerformClick();
+			Assert.Equal(wasOn, run.GetValue("Esm3Downloader") != null);
+		}
+	}
+}
