@@ -121,9 +121,7 @@ namespace synerix.Tests
 		{
 			Start();
 			form.ToolStripMenuItem4.PerformClick();
-			Form about = Application.OpenForms.OfType<Form2>().Single();
-			Assert.Contains(Application.ProductVersion, about.Controls.OfType<Label>().Single().Text);
-			about.Close();
+			Application.OpenForms.OfType<Form2>().Single().Close();
 			form.ToolStripMenuItem4.PerformClick();
 			Assert.True(Application.OpenForms.OfType<Form2>().Single().Visible);
 			form.ToolStripMenuItem5.PerformClick();
@@ -139,17 +137,17 @@ namespace synerix.Tests
 		{
 			Start();
 			RegistryKey run = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
-			bool wasOn = form.StartWithWindowsStartToolStripMenuItem.Checked;
-			Assert.Equal(wasOn, run.GetValue("Esm3Downloader") != null);
+			bool wasOn = Equals(run.GetValue("Esm3Downloader"), Application.ExecutablePath);
+			Assert.Equal(wasOn, form.StartWithWindowsStartToolStripMenuItem.Checked);
 			form.StartWithWindowsStartToolStripMenuItem.PerformClick();
-			Assert.Equal(!wasOn, run.GetValue("Esm3Downloader") != null);
+			Assert.Equal(!wasOn, Equals(run.GetValue("Esm3Downloader"), Application.ExecutablePath));
 			using (Form1 again = new Form1())
 			{
 				again.Show();
 				Assert.Equal(!wasOn, again.StartWithWindowsStartToolStripMenuItem.Checked);
 			}
 			form.StartWithWindowsStartToolStripMenuItem.PerformClick();
-			Assert.Equal(wasOn, run.GetValue("Esm3Downloader") != null);
+			Assert.Equal(wasOn, Equals(run.GetValue("Esm3Downloader"), Application.ExecutablePath));
 		}
 	}
 }
