@@ -3,4 +3,5 @@
 set -e
 cd "$(dirname "$0")/.."
 . stubs/host.sh
+. stubs/portal/portal.sh
 xvfb-run -a dotnet test tests -nologo

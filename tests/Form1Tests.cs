@@ -25,6 +25,10 @@ namespace synerix.Tests
 
 		public void Dispose()
 		{
+			foreach (Form notice in Application.OpenForms.OfType<Form4>().ToList())
+			{
+				notice.Close();
+			}
 			form.cmdStop.PerformClick();
 			form.Dispose();
 			Directory.Delete(music, true);
@@ -148,6 +152,90 @@ namespace synerix.Tests
 			}
 			form.StartWithWindowsStartToolStripMenuItem.PerformClick();
 			Assert.Equal(wasOn, Equals(run.GetValue("Esm3Downloader"), Application.ExecutablePath));
+		}
+
+		// The rest runs against the song portal stand-in and its sample songs (stubs/portal/songs).
+		private void Search(string text)
+		{
+			form.TextBox2.Text = text;
+			Raise(form.TextBox2, "OnKeyPress", new KeyPressEventArgs('\r'));
+		}
+
+		[Fact]
+		public void SearchesByTitleAndFindsNothingForAWordWithNoMatch()
+		{
+			Start();
+			Search("light");
+			Assert.Equal(2, form.List1.Items.Count);
+			Assert.StartsWith("Morning Light", (string)form.List1.Items[0]);
+			Assert.Equal(3, form.SONG[1].id);
+			Assert.Equal("mp3/3.mp3", form.SONG[1].url);
+			Assert.Equal("Slow Trio", form.SONG[1].artist);
+			Search("nowhere");
+			Assert.Empty(form.List1.Items);
+		}
+
+		[Fact]
+		public void SearchesByArtistIntoList3OverList1()
+		{
+			Start();
+			form.OptionArtist.Checked = true;
+			Search("quiet band");
+			Assert.True(form.List3.Visible);
+			Assert.Equal(form.List1.Bounds, form.List3.Bounds);
+			Assert.Equal(2, form.List3.Items.Count);
+			Assert.Equal("Night Road", form.SONG[1].title);
+		}
+
+		private void ListenTo(string text)
+		{
+			Start();
+			Search(text);
+			form.List1.SelectedIndex = 0;
+			Raise(form.List1, "OnClick", EventArgs.Empty);
+		}
+
+		[Fact]
+		public void ListensToAResultFromTheCdn()
+		{
+			ListenTo("night");
+			Assert.InRange(form.Track.Maximum, 8500, 9500);
+			Assert.True(Pump(() => form.ToolStripStatusLabel3.Text == "playing", 1000));
+			Assert.Equal(742, form.Width);
+			Assert.True(form.command4.Enabled);
+		}
+
+		[Fact]
+		public void DownloadsTheChosenSongIntoTheMusicFolder()
+		{
+			ListenTo("night");
+			form.command4.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Done", 5000));
+			Assert.True(File.Exists(Path.Combine(music, "Night Road.mp3")));
+			Assert.Equal("Night Road", form.List2.Items.Cast<string>().Single());
+			Assert.Equal("9/9 KB ", form.Label3.Text);
+			Assert.True(Application.OpenForms.OfType<Form4>().Single().Visible);
+		}
+
+		[Fact]
+		public void AFailedDownloadSaysSo()
+		{
+			ListenTo("night");
+			form.Text1.Text = "mp3/99.mp3";
+			form.command4.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Error downloading file", 5000));
+			Assert.Empty(form.List2.Items);
+		}
+
+		[Fact]
+		public void Download1stDownloadsASongByIdAndNothingForAnUnknownId()
+		{
+			Start();
+			form.Download1st(99);
+			Assert.False(form.frame3.Visible);
+			form.Download1st(1);
+			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Done", 5000));
+			Assert.True(File.Exists(Path.Combine(music, "Morning Light.mp3")));
 		}
 	}
 }
