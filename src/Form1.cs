@@ -1751,7 +1751,7 @@ namespace synerix
 
 		private void NotifyIcon1_MouseClick(object sender, MouseEventArgs e)
 		{
-			typeof(NotifyIcon).GetMethod("ShowContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(NotifyIcon1, null);
+			typeof(NotifyIcon).GetMethod("ShowContextMenu", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(NotifyIcon1, null);
 		}
 
 		private void RegisterInStartup(bool isChecked)
