@@ -1,6 +1,7 @@
 // Stand-in for the Visual Basic runtime's helpers that the VB compiler calls (Microsoft.VisualBasic.CompilerServices), with VB's meaning.
 using System;
 using System.Globalization;
+using System.Runtime.InteropServices;
 
 namespace Microsoft.VisualBasic.CompilerServices
 {
@@ -34,6 +35,11 @@ namespace Microsoft.VisualBasic.CompilerServices
 		{
 		}
 
-		public static void EndApp() => Environment.Exit(0);
+		// VB's End stops the program at once, running no Dispose or Finalize (Mono's finalizer of a visible NotifyIcon
+		// would wait 40 s for the tray): so does this.
+		public static void EndApp() => _exit(0);
+
+		[DllImport("libc")]
+		private static extern void _exit(int status);
 	}
 }
