@@ -7,7 +7,7 @@ SUDO=$([ "$(id -u)" = 0 ] || echo sudo)
 grep -q "cdn1.songportal.example" /etc/hosts || echo "127.0.0.1 www.songportal.example cdn1.songportal.example" | $SUDO tee -a /etc/hosts > /dev/null
 if [ ! -f $portal/certs/server.crt ]; then
 	mkdir -p $portal/certs
-	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Esm3Downloader portal stand-in CA" -keyout $portal/certs/ca.key -out $portal/certs/ca.crt 2> /dev/null
+	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Esm3Downloader portal stand-in CA $(date +%s)" -keyout $portal/certs/ca.key -out $portal/certs/ca.crt 2> /dev/null
 	openssl req -newkey rsa:2048 -nodes -subj "/CN=www.songportal.example" -keyout $portal/certs/server.key -out $portal/certs/server.csr 2> /dev/null
 	printf "subjectAltName=DNS:www.songportal.example,DNS:cdn1.songportal.example\nextendedKeyUsage=serverAuth\n" > $portal/certs/server.ext
 	openssl x509 -req -days 825 -in $portal/certs/server.csr -CA $portal/certs/ca.crt -CAkey $portal/certs/ca.key -CAcreateserial -extfile $portal/certs/server.ext -out $portal/certs/server.crt 2> /dev/null
