@@ -463,8 +463,15 @@ namespace synerix
 		    get =>
 			    _List3;
 		    [MethodImpl(MethodImplOptions.Synchronized)]
-		    set =>
+		    set
+		    {
+			    EventHandler value2 = List1_Click;
+			    if (_List3 != null)
+				    _List3.Click -= value2;
 			    _List3 = value;
+			    if (_List3 != null)
+				    _List3.Click += value2;
+		    }
 	    }
 
 	    internal virtual GroupBox frame3
@@ -1107,6 +1114,7 @@ namespace synerix
 			{
 				StartWithWindowsStartToolStripMenuItem.Checked = true;
 			}
+			registryKey.Close();
 			NotifyIcon1.ContextMenuStrip = ContextMenuStrip1;
 			Track.TickFrequency = 0;
 			lblTime.Text = "00:00:00";
@@ -1142,17 +1150,17 @@ namespace synerix
 				{
 					if (File.Exists(appDir + "\\" + files[index]))
 					{
-						My.MyProject.Computer.FileSystem.MoveFile(appDir + "\\" + files[index], appDir + "\\old\\" + files[index]);
+						My.MyProject.Computer.FileSystem.MoveFile(appDir + "\\" + files[index], appDir + "\\old\\" + files[index], overwrite: true);
 					}
 					WebClient webClient = new WebClient();
 					try
 					{
-						webClient.DownloadFile("https://www.songportal.example/download/" + files[index], appDir + "\\esm3downloader.exe");
+						webClient.DownloadFile("https://www.songportal.example/download/" + files[index], appDir + "\\" + files[index]);
 					}
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						My.MyProject.Computer.FileSystem.MoveFile(appDir + "\\old\\" + files[index], appDir + "\\esm3downloader.exe");
+						My.MyProject.Computer.FileSystem.MoveFile(appDir + "\\old\\" + files[index], appDir + "\\" + files[index], overwrite: true);
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -1190,7 +1198,7 @@ namespace synerix
 			List2.Items.Clear();
 			foreach (FileInfo fileInfo in new DirectoryInfo(Mymusic).GetFiles())
 			{
-				if (Operators.CompareString(fileInfo.Extension, ".mp3", TextCompare: false) == 0)
+				if (Operators.CompareString(fileInfo.Extension, ".mp3", TextCompare: true) == 0)
 				{
 					List2.Items.Add(Strings.Mid(fileInfo.Name, 1, checked(Strings.Len(fileInfo.Name) - 4)));
 				}
@@ -1210,6 +1218,7 @@ namespace synerix
 				return;
 			}
 			frame4.Visible = false;
+			Downloadcompleted = false;
 			Timer1.Start();
 			frame3.Location = new Point(0, 57);
 			frame3.Visible = true;
@@ -1222,7 +1231,7 @@ namespace synerix
 			mymp3 = mymp3.Replace("//m", "/m");
 			try
 			{
-				inet.DownloadFileAsync(new Uri(mymp3), Mymusic + "\\" + Strings.Trim(Label1.Text) + ".mp3");
+				inet.DownloadFileAsync(new Uri(mymp3), Mymusic + "\\" + string.Join("_", Strings.Trim(Label1.Text).Replace('\\', '/').Split(Path.GetInvalidFileNameChars())) + ".mp3");
 			}
 			catch (WebException ex)
 			{
@@ -1233,7 +1242,7 @@ namespace synerix
 
 		private void inet_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 	    {
-		    if (Pmax > 3)
+		    if (e.Error == null && Pmax > 3)
 		    {
 			    Downloadcompleted = true;
 			    ToolStripStatusLabel2.Text = "Done";
@@ -1358,7 +1367,7 @@ namespace synerix
 				List3.Visible = false;
 				List1.RightToLeft = RightToLeft.Yes;
 				query = Strings.Trim(q);
-				Text4.Text = "https://www.songportal.example/portal/s.asp?q=" + query + "&d=" + Conversions.ToString(DateAndTime.Now);
+				Text4.Text = "https://www.songportal.example/portal/s.asp?q=" + Uri.EscapeDataString(query) + "&d=" + Conversions.ToString(DateAndTime.Now);
 				source = Conversions.ToString(inet1(Text4.Text));
 				if (Operators.CompareString(source, "", TextCompare: false) == 0)
 				{
@@ -1428,12 +1437,13 @@ namespace synerix
 
 		private void List1_Click(object sender, EventArgs e)
 		{
+			ListBox list = (ListBox)sender;
 			checked
 			{
-				if (List1.SelectedIndex >= 0)
+				if (list.SelectedIndex >= 0)
 				{
-					string expression = SONG[List1.SelectedIndex].title;
-					Text1.Text = SONG[List1.SelectedIndex].url;
+					string expression = SONG[list.SelectedIndex].title;
+					Text1.Text = SONG[list.SelectedIndex].url;
 					Label1.Text = Strings.Left(expression, 25);
 					if (Strings.InStr(Text1.Text, "http") == 0)
 					{
@@ -1722,7 +1732,7 @@ namespace synerix
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			e.Cancel = true;
+			e.Cancel = e.CloseReason != CloseReason.WindowsShutDown;
 			Hide();
 		}
 
@@ -1765,6 +1775,7 @@ namespace synerix
 			{
 				registryKey.DeleteValue("Esm3Downloader");
 			}
+			registryKey.Close();
 		}
 
 		private void ContextMenuStrip1_Opening(object sender, CancelEventArgs e)

@@ -4,5 +4,6 @@
 set -e
 cd "$(dirname "$0")/.."
 . stubs/host.sh
-. stubs/portal/portal.sh
+export ESM3_UPDATE=$(mktemp -d)
+. stubs/portal/portal.sh --update "$ESM3_UPDATE" --latest 1.1.0
 xvfb-run -a bash -c "openbox 2> /dev/null & dotnet test tests -nologo"

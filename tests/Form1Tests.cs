@@ -217,6 +217,10 @@ namespace synerix.Tests
 			Assert.Equal(form.List1.Bounds, form.List3.Bounds);
 			Assert.Equal(2, form.List3.Items.Count);
 			Assert.Equal("Night Road", form.SONG[1].title);
+			form.List3.SelectedIndex = 1;
+			Raise(form.List3, "OnClick", EventArgs.Empty);
+			Assert.Equal("Night Road", form.Label1.Text);
+			Assert.True(form.command4.Enabled);
 		}
 
 		private void ListenTo(string text)
@@ -247,6 +251,16 @@ namespace synerix.Tests
 			Assert.Equal("Night Road", form.List2.Items.Cast<string>().Single());
 			Assert.Equal("9/9 KB ", form.Label3.Text);
 			Assert.True(Application.OpenForms.OfType<Form4>().Single().Visible);
+			// A title with a path separator still lands in the Music folder; a later download that fails says so.
+			Raise(form.List1, "OnClick", EventArgs.Empty);
+			form.Label1.Text = "AC/DC";
+			form.command4.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Done", 5000));
+			Assert.True(File.Exists(Path.Combine(music, "AC_DC.mp3")));
+			Raise(form.List1, "OnClick", EventArgs.Empty);
+			form.Text1.Text = "mp3/99.mp3";
+			form.command4.PerformClick();
+			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Error downloading file", 5000));
 		}
 
 		[Fact]
@@ -268,6 +282,26 @@ namespace synerix.Tests
 			form.Download1st(1);
 			Assert.True(Pump(() => form.ToolStripStatusLabel2.Text == "Done", 5000));
 			Assert.True(File.Exists(Path.Combine(music, "Morning Light.mp3")));
+		}
+
+		// The portal hands out the files that test.sh's ESM3_UPDATE folder holds; each round's go into the program's folder, and the round before's into old/.
+		[Fact]
+		public void UpdateFilesReplacesEachListedFileKeepingThePreviousInOld()
+		{
+			Start();
+			string app = AppDomain.CurrentDomain.BaseDirectory;
+			for (int round = 1; round <= 3; round++)
+			{
+				File.WriteAllText(Path.Combine(Environment.GetEnvironmentVariable("ESM3_UPDATE"), "update-one.txt"), "one " + round);
+				File.WriteAllText(Path.Combine(Environment.GetEnvironmentVariable("ESM3_UPDATE"), "update-two.txt"), "two " + round);
+				form.UpdateFiles();
+			}
+			Assert.Equal("one 3", File.ReadAllText(Path.Combine(app, "update-one.txt")));
+			Assert.Equal("two 3", File.ReadAllText(Path.Combine(app, "update-two.txt")));
+			Assert.Equal("two 2", File.ReadAllText(Path.Combine(app, "old", "update-two.txt")));
+			File.Delete(Path.Combine(app, "update-one.txt"));
+			File.Delete(Path.Combine(app, "update-two.txt"));
+			Directory.Delete(Path.Combine(app, "old"), true);
 		}
 	}
 }

@@ -17,6 +17,15 @@ namespace Microsoft.VisualBasic.MyServices
 		public SpecialDirectoriesProxy SpecialDirectories { get; } = new SpecialDirectoriesProxy();
 
 		public void MoveFile(string sourceFileName, string destinationFileName) => File.Move(sourceFileName, destinationFileName);
+
+		public void MoveFile(string sourceFileName, string destinationFileName, bool overwrite)
+		{
+			if (overwrite)
+			{
+				File.Delete(destinationFileName);
+			}
+			File.Move(sourceFileName, destinationFileName);
+		}
 	}
 
 	public class SpecialDirectoriesProxy

@@ -1,9 +1,11 @@
 /* Stand-in for the Windows multimedia device (winmm.dll's MCI) under Mono, which loads it as libwinmm.so
    from the folder of the .exe. It answers the command strings clsMedia sends and makes no sound: a device
    knows its song's length, from the MP3 frame header and the size, and follows the clock while it plays. */
+#include <dirent.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include <time.h>
 
 #define MCIERR_UNRECOGNIZED_COMMAND 261
@@ -39,6 +41,21 @@ static long position(device *d)
 	return d->position;
 }
 
+/* A file, whatever the case of its name, as Windows finds it. */
+static FILE *open_any_case(char *path)
+{
+	FILE *f = fopen(path, "rb");
+	char *slash = strrchr(path, '/'), found[4096];
+	DIR *dir = f || !slash ? NULL : (*slash = 0, opendir(path));
+	struct dirent *entry;
+	while (dir && !f && (entry = readdir(dir)))
+		if (strcasecmp(entry->d_name, slash + 1) == 0 && snprintf(found, sizeof found, "%s/%s", path, entry->d_name) < (int)sizeof found)
+			f = fopen(found, "rb");
+	if (dir)
+		closedir(dir);
+	return f;
+}
+
 /* The bytes of a file (a Windows path) or of an http(s) URL, read with curl. */
 static unsigned char *load(const char *name, long *size)
 {
@@ -54,7 +71,7 @@ static unsigned char *load(const char *name, long *size)
 		for (char *c = path; *c; c++)
 			if (*c == '\\')
 				*c = '/';
-		f = fopen(path, "rb");
+		f = open_any_case(path);
 	}
 	if (!f)
 		return NULL;
