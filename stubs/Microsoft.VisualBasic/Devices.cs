@@ -16,8 +16,6 @@ namespace Microsoft.VisualBasic.MyServices
 	{
 		public SpecialDirectoriesProxy SpecialDirectories { get; } = new SpecialDirectoriesProxy();
 
-		public void MoveFile(string sourceFileName, string destinationFileName) => File.Move(sourceFileName, destinationFileName);
-
 		public void MoveFile(string sourceFileName, string destinationFileName, bool overwrite)
 		{
 			if (overwrite)
