@@ -190,8 +190,8 @@ namespace synerix
 		[AccessedThroughProperty("ContextMenuStrip1")]
 		private ContextMenuStrip _ContextMenuStrip1;
 
-		[AccessedThroughProperty("KkToolStripMenuItem")]
-		private ToolStripMenuItem _KkToolStripMenuItem;
+		[AccessedThroughProperty("TrayExitToolStripMenuItem")]
+		private ToolStripMenuItem _TrayExitToolStripMenuItem;
 
 		[AccessedThroughProperty("ToolStripMenuItem2")]
 		private ToolStripMenuItem _ToolStripMenuItem2;
@@ -978,19 +978,19 @@ namespace synerix
 		    }
 	    }
 
-	    internal virtual ToolStripMenuItem KkToolStripMenuItem
+	    internal virtual ToolStripMenuItem TrayExitToolStripMenuItem
 	    {
 		    get =>
-			    _KkToolStripMenuItem;
+			    _TrayExitToolStripMenuItem;
 		    [MethodImpl(MethodImplOptions.Synchronized)]
 		    set
 		    {
-			    EventHandler value2 = KkToolStripMenuItem_Click;
-			    if (_KkToolStripMenuItem != null)
-				    _KkToolStripMenuItem.Click -= value2;
-			    _KkToolStripMenuItem = value;
-			    if (_KkToolStripMenuItem != null)
-				    _KkToolStripMenuItem.Click += value2;
+			    EventHandler value2 = TrayExitToolStripMenuItem_Click;
+			    if (_TrayExitToolStripMenuItem != null)
+				    _TrayExitToolStripMenuItem.Click -= value2;
+			    _TrayExitToolStripMenuItem = value;
+			    if (_TrayExitToolStripMenuItem != null)
+				    _TrayExitToolStripMenuItem.Click += value2;
 		    }
 	    }
 
@@ -1745,7 +1745,7 @@ namespace synerix
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
-		private void KkToolStripMenuItem_Click(object sender, EventArgs e)
+		private void TrayExitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			NotifyIcon1.Visible = false;
 			ProjectData.EndApp();
@@ -1868,7 +1868,7 @@ namespace synerix
 			this.Timer2 = new System.Windows.Forms.Timer(this.components);
 			this.NotifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
 			this.ContextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.KkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.TrayExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
 			this.Timer3 = new System.Windows.Forms.Timer(this.components);
 			this.frame3.SuspendLayout();
@@ -2053,12 +2053,12 @@ namespace synerix
 			resources.ApplyResources(this.NotifyIcon1, "NotifyIcon1");
 			resources.ApplyResources(this.ContextMenuStrip1, "ContextMenuStrip1");
 			this.ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.KkToolStripMenuItem,
+            this.TrayExitToolStripMenuItem,
             this.ToolStripMenuItem2});
 			this.ContextMenuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
 			this.ContextMenuStrip1.Name = "ContextMenuStrip1";
-			this.KkToolStripMenuItem.Name = "KkToolStripMenuItem";
-			resources.ApplyResources(this.KkToolStripMenuItem, "KkToolStripMenuItem");
+			this.TrayExitToolStripMenuItem.Name = "TrayExitToolStripMenuItem";
+			resources.ApplyResources(this.TrayExitToolStripMenuItem, "TrayExitToolStripMenuItem");
 			this.ToolStripMenuItem2.Name = "ToolStripMenuItem2";
 			resources.ApplyResources(this.ToolStripMenuItem2, "ToolStripMenuItem2");
 			this.Timer3.Enabled = true;
