@@ -845,7 +845,7 @@ namespace synerix
 		    [MethodImpl(MethodImplOptions.Synchronized)]
 		    set
 		    {
-			    EventHandler value2 = Timer2_Tick;
+			    EventHandler value2 = Timer_Tick;
 			    if (_Timer != null)
 				    _Timer.Tick -= value2;
 			    _Timer = value;
@@ -902,7 +902,7 @@ namespace synerix
 		    [MethodImpl(MethodImplOptions.Synchronized)]
 		    set
 		    {
-			    EventHandler value2 = Timer2_Tick_1;
+			    EventHandler value2 = Timer2_Tick;
 			    if (_Timer2 != null)
 				    _Timer2.Tick -= value2;
 			    _Timer2 = value;
@@ -1598,7 +1598,7 @@ namespace synerix
 			return result2;
 		}
 
-		private void Timer2_Tick(object sender, EventArgs e)
+		private void Timer_Tick(object sender, EventArgs e)
 		{
 			if (MyMedia.Opened)
 			{
@@ -1697,7 +1697,7 @@ namespace synerix
 		{
 		}
 
-		private void Timer2_Tick_1(object sender, EventArgs e)
+		private void Timer2_Tick(object sender, EventArgs e)
 		{
 			ToolStripStatusLabel3.Text = MyMedia.Status;
 		}
