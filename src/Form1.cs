@@ -1139,7 +1139,6 @@ namespace synerix
 				Directory.CreateDirectory(appDir + "\\old");
 			}
 			source = inet.DownloadString("https://www.songportal.example/portal/qupdate.asp?d=" + Application.ProductVersion);
-			object result = null;
 			string[] files = source.Split(new char[1]
 			{
 				';'
@@ -1165,7 +1164,7 @@ namespace synerix
 					}
 				}
 			}
-			return result;
+			return null;
 		}
 
 		public object Download1st(long f)
@@ -1442,9 +1441,8 @@ namespace synerix
 			{
 				if (list.SelectedIndex >= 0)
 				{
-					string expression = SONG[list.SelectedIndex].title;
 					Text1.Text = SONG[list.SelectedIndex].url;
-					Label1.Text = Strings.Left(expression, 25);
+					Label1.Text = Strings.Left(SONG[list.SelectedIndex].title, 25);
 					if (Strings.InStr(Text1.Text, "http") == 0)
 					{
 						Text1.Text = "https://cdn1.songportal.example/" + Text1.Text;
@@ -1583,19 +1581,18 @@ namespace synerix
 				ToolStripStatusLabel2.Text = "Working.";
 				return "Working.";
 			}
-			object result2;
+			object result;
 			try
 			{
-				object value = inet2.DownloadString(url);
-				result2 = value;
+				result = inet2.DownloadString(url);
 			}
 			catch (WebException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				result2 = "";
+				result = "";
 				ProjectData.ClearProjectError();
 			}
-			return result2;
+			return result;
 		}
 
 		private void Timer_Tick(object sender, EventArgs e)
@@ -1656,7 +1653,7 @@ namespace synerix
 			Track.Value = MyMedia.GetPosition();
 			if (Operators.CompareString(MyMedia.Status, "stopped", TextCompare: false) == 0)
 			{
-				cmdStop_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				cmdStop_Click(sender, e);
 			}
 		}
 
