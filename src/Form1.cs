@@ -1167,9 +1167,9 @@ namespace synerix
 			return null;
 		}
 
-		public object Download1st(long f)
+		public object Download1st(long id)
 		{
-			source = Conversions.ToString(inet1("https://www.songportal.example/portal/d.asp?q=" + Conversions.ToString(Conversion.Val(f))));
+			source = Conversions.ToString(inet1("https://www.songportal.example/portal/d.asp?q=" + Conversions.ToString(Conversion.Val(id))));
 			if (Operators.CompareString(source, "", TextCompare: false) == 0)
 			{
 				Interaction.MsgBox("Error downloading file \r\nResource not found or no internet connection");
